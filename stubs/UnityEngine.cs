@@ -12,11 +12,11 @@ namespace UnityEngine {
         }
 
         public static void LogWarning(object message) {
-            Console.WriteLine("Warning: " + message);
+            Log("Warning: " + message);
         }
 
         public static void LogError(object message) {
-            Console.WriteLine("Error: " + message);
+            Log("Error: " + message);
         }
 
         public static void LogErrorFormat(string format, params object[] args) {
